@@ -804,6 +804,7 @@ namespace WindowsFormsApplication1
             resources.ApplyResources(this.lightBlueValue_textBox, "lightBlueValue_textBox");
             this.lightBlueValue_textBox.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lightBlueValue_textBox.Name = "lightBlueValue_textBox";
+            this.lightBlueValue_textBox.TextChanged += new System.EventHandler(this.lightBlueValue_textBox_TextChanged);
             // 
             // lightBlue_button
             // 
@@ -831,6 +832,7 @@ namespace WindowsFormsApplication1
             resources.ApplyResources(this.lightGreenValue_textBox, "lightGreenValue_textBox");
             this.lightGreenValue_textBox.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lightGreenValue_textBox.Name = "lightGreenValue_textBox";
+            this.lightGreenValue_textBox.TextChanged += new System.EventHandler(this.lighytGreenValue_textBox_TextChanged);
             // 
             // lightGreen_button
             // 
@@ -858,6 +860,7 @@ namespace WindowsFormsApplication1
             resources.ApplyResources(this.lightRedValue_textBox, "lightRedValue_textBox");
             this.lightRedValue_textBox.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lightRedValue_textBox.Name = "lightRedValue_textBox";
+            this.lightRedValue_textBox.TextChanged += new System.EventHandler(this.lightRedValue_textBox_TextChanged);
             // 
             // lightRed_button
             // 
@@ -891,12 +894,14 @@ namespace WindowsFormsApplication1
             resources.ApplyResources(this.textBox_Pid, "textBox_Pid");
             this.textBox_Pid.Name = "textBox_Pid";
             this.textBox_Pid.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.VID_PID_KeyPressEvent_altevio);
+            this.textBox_Pid.TextChanged += new System.EventHandler(this.textBox_Pid_TextChanged);
             // 
             // textBox_Vid
             // 
             resources.ApplyResources(this.textBox_Vid, "textBox_Vid");
             this.textBox_Vid.Name = "textBox_Vid";
             this.textBox_Vid.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.VID_PID_KeyPressEvent_altevio);
+            this.textBox_Vid.TextChanged += new System.EventHandler(this.textBox_Vid_TextChanged);
             // 
             // pictureBox1
             // 
