@@ -309,9 +309,13 @@ int HidD_SetFeature(intptr_t handle, const uint8_t *report, int len)
     pthread_mutex_lock(&lock);
     if (!usable(handle))
         error = errno;
-    else if (input_count == MAX_QUEUE)
-        error = ERROR_GEN_FAILURE;
     else {
+        if (input_count == MAX_QUEUE) {
+            /* A full input buffer drops its oldest report, as Windows' HID driver does. */
+            free(inputs[input_head].data);
+            input_head = (input_head + 1) % MAX_QUEUE;
+            input_count--;
+        }
         free(features[report[0]].data);
         features[report[0]].data = copy(report, len);
         features[report[0]].len = len;
