@@ -202,12 +202,16 @@ namespace WindowsFormsApplication1
         {
             // Setting Text inside TextChanged raises the event again once, and the second call
             // finds no change to make.
+            int caret = textBox_Pid.SelectionStart;
             textBox_Pid.Text = textBox_Pid.Text.ToUpper();
+            textBox_Pid.SelectionStart = caret;
         }
 
         private void textBox_Vid_TextChanged(object sender, EventArgs e)
         {
+            int caret = textBox_Vid.SelectionStart;
             textBox_Vid.Text = textBox_Vid.Text.ToUpper();
+            textBox_Vid.SelectionStart = caret;
         }
 
 

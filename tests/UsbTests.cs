@@ -103,8 +103,12 @@ namespace WindowsFormsApplication1.Tests
         public void J9_VidAndPidTakeHexDigitsOnlyAndTurnUppercase()
         {
             TextBox vid = main.Get<TextBox>("textBox_Vid");
-            vid.Text = "04a3";
-            Assert.Equal("04A3", vid.Text);
+            vid.Text = "";
+            foreach (char c in "04ab")
+            {
+                vid.SelectedText = c.ToString();
+            }
+            Assert.Equal("04AB", vid.Text);
             Func<char, bool> refused = c =>
             {
                 KeyPressEventArgs e = new KeyPressEventArgs(c);
