@@ -1092,11 +1092,11 @@ namespace WindowsFormsApplication1
             sendReportDataBuf[0] = 2;
             sendReportDataBuf[1] = 7;
             sendReportDataBuf[2] = 1;
-            // The colour is read from the text boxes, not from red_value and the others, so an
-            // empty box throws here.
-            sendReportDataBuf[3] = Byte.Parse(lightRedValue_textBox.Text);
-            sendReportDataBuf[4] = Byte.Parse(lightGreenValue_textBox.Text);
-            sendReportDataBuf[5] = Byte.Parse(lightBlueValue_textBox.Text);
+            // The colour is read from the text boxes, not from red_value and the others. An empty
+            // box counts as 0, as its TextChanged handler and the knob show it.
+            sendReportDataBuf[3] = Byte.Parse(lightRedValue_textBox.Text == String.Empty ? "0" : lightRedValue_textBox.Text);
+            sendReportDataBuf[4] = Byte.Parse(lightGreenValue_textBox.Text == String.Empty ? "0" : lightGreenValue_textBox.Text);
+            sendReportDataBuf[5] = Byte.Parse(lightBlueValue_textBox.Text == String.Empty ? "0" : lightBlueValue_textBox.Text);
             sendReportDataBuf[6] = 0xAA;
 
             Set_Report_Start_ALTEVIO();
@@ -1159,9 +1159,9 @@ namespace WindowsFormsApplication1
                     else
                         value = Int32.Parse(((Control)sender).Text);
 
-                    // Values above 255 are reset to 0 before the knob is moved, so the knob never
-                    // leaves its 0 to 255 range. Negative input is not range-checked here.
-                    if (value > 255)
+                    // Values above 255 or below 0 are reset to 0 before the knob is moved, so the
+                    // knob never leaves its 0 to 255 range.
+                    if (value > 255 || value < 0)
                     {
                         value = 0;
                         ((Control)sender).Text = string.Empty;
@@ -1229,7 +1229,7 @@ namespace WindowsFormsApplication1
                     else
                         value = Int32.Parse(((Control)sender).Text);
 
-                    if (value > 255)
+                    if (value > 255 || value < 0)
                     {
                         value = 0;
                         ((Control)sender).Text = string.Empty;
@@ -1299,7 +1299,7 @@ namespace WindowsFormsApplication1
                     else
                         value = Int32.Parse(((Control)sender).Text);
 
-                    if (value > 255)
+                    if (value > 255 || value < 0)
                     {
                         value = 0;
                         ((Control)sender).Text = string.Empty;
@@ -1323,9 +1323,10 @@ namespace WindowsFormsApplication1
 
         private void ligthBreath_button_Click(object sender, EventArgs e)
         {
-            byte ligthBreathSpeed = Byte.Parse(lightBreathSpeed_textBox.Text);
-            // Speeds 1 to 25 are accepted. A byte cannot be negative, so "<= 0" only rejects 0,
-            // and text above 255 fails to parse and throws.
+            byte ligthBreathSpeed;
+            // Speeds 1 to 25 are accepted. A byte cannot be negative, so "<= 0" only rejects 0.
+            // Text that is empty, not a number or above 255 does not parse and stays 0.
+            Byte.TryParse(lightBreathSpeed_textBox.Text, out ligthBreathSpeed);
             if (ligthBreathSpeed <= 0 || ligthBreathSpeed > 25)
                 MessageBox.Show("max speed =25,speed!=0 ");
             else
@@ -1344,7 +1345,8 @@ namespace WindowsFormsApplication1
 
         private void lightBlink_button_Click(object sender, EventArgs e)
         {
-            byte light_blink_speed = Byte.Parse(lightBlinkSpeed_textBox.Text);
+            byte light_blink_speed;
+            Byte.TryParse(lightBlinkSpeed_textBox.Text, out light_blink_speed);
             byte light_blink_mask = 0;
            
             // The colour flags are bits 6, 5 and 4. Red and blue together give 0x40|0x10 = 0x50.
@@ -1563,6 +1565,9 @@ namespace WindowsFormsApplication1
             try
             {
                 //添加串口
+                // The list is read again on every click on it. The chosen port stays chosen while
+                // it is still listed, and the other settings keep what the user chose.
+                string portName = uartPortName_comboBox.Text;
                 this.uartPortName_comboBox.Items.Clear();
                 foreach (string n in System.IO.Ports.SerialPort.GetPortNames())
                 {
@@ -1570,7 +1575,9 @@ namespace WindowsFormsApplication1
                 }
                 // Index 0 throws when no serial ports exist. The catch then reports it, and the
                 // form load shows its load-failure message.
-                uartPortName_comboBox.SelectedIndex = 0;
+                uartPortName_comboBox.SelectedIndex = Math.Max(0, uartPortName_comboBox.Items.IndexOf(portName));
+                if (uartBaudRate_comboBox.SelectedIndex >= 0)
+                    return true;
 
                 //从小到大
                 uartBaudRate_comboBox.SelectedIndex = 8;
@@ -1750,6 +1757,8 @@ namespace WindowsFormsApplication1
             }
             catch (Exception ex)
             {
+                // Cleared on a failed receive too, or closing the port would wait forever.
+                IsReceving = false;
                 debug_output(ex.Message, "uart_DataReceived");
             }
 

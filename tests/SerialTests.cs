@@ -44,6 +44,10 @@ namespace WindowsFormsApplication1.Tests
         [Fact]
         public void J2_OpenLocksTheSettingsAndCloseUnlocksThem()
         {
+            // A receive event that finds the port closed fails; the close below must not wait for it.
+            Ui.Call(main.Form, "uart_DataReceived", altevio.uart, null);
+            Assert.Contains("uart_DataReceived", Dialogs.Seen.Last());
+            Assert.False(Ui.Get<bool>(main.Form, "IsReceving"));
             Open();
             Button button = main.Get<Button>("openCloseUart_button");
             Assert.Equal("关闭串口", button.Text);
@@ -69,6 +73,13 @@ namespace WindowsFormsApplication1.Tests
             Assert.Equal(Parity.Even, altevio.uart.Parity);
             Assert.Equal(StopBits.Two, altevio.uart.StopBits);
             Assert.True(altevio.uart.DtrEnable);
+            // Clicking the port list reads the ports again and keeps what was chosen.
+            main.Get<ComboBox>("uartBaudRate_comboBox").SelectedItem = "9600";
+            Ui.Call(main.Get<ComboBox>("uartPortName_comboBox"), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            Assert.Equal(SerialDevice.PortName, main.Text("uartPortName_comboBox"));
+            Assert.Equal("9600", main.Text("uartBaudRate_comboBox"));
+            Assert.Equal(Parity.Even, altevio.uart.Parity);
+            Assert.Equal("Two", main.Text("uartStopBits_comboBox"));
             main.Get<ComboBox>("uartParity_comboBox").SelectedItem = "None";
             main.Get<ComboBox>("uartStopBits_comboBox").SelectedItem = "One";
             main.Get<CheckBox>("dtr_uart_checkBox").Checked = false;

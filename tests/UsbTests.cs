@@ -247,16 +247,27 @@ namespace WindowsFormsApplication1.Tests
             main.SetText("lightGreenValue_textBox", "300");
             Assert.Equal("", main.Text("lightGreenValue_textBox"));
             Assert.Equal(Ui.Get<int>(main.Form, "start_position"), main.Get<Button>("lightGreen_button").Left);
+            main.SetText("lightBlueValue_textBox", "-5");
+            Assert.Equal("", main.Text("lightBlueValue_textBox"));
 
             main.SetText("lightBreathSpeed_textBox", "0");
             main.Click("ligthBreath_button");
+            main.SetText("lightBreathSpeed_textBox", "");
+            main.Click("ligthBreath_button");
             main.SetText("lightBlinkSpeed_textBox", "61");
+            main.Click("lightBlink_button");
+            main.SetText("lightBlinkSpeed_textBox", "");
             main.Click("lightBlink_button");
             main.SetText("lightBlinkSpeed_textBox", "10");
             main.Get<CheckBox>("redBlink_checkBox").Checked = false;
             main.Click("lightBlink_button");
-            Assert.Equal(new[] { "输入错误的数据", "max speed =25,speed!=0 ", "max speed =6 s,speed!=0 ", "请至少选择一种颜色灯闪烁 " }, Dialogs.Seen);
+            Assert.Equal(new[] { "输入错误的数据", "输入错误的数据", "max speed =25,speed!=0 ", "max speed =25,speed!=0 ", "max speed =6 s,speed!=0 ",
+                "max speed =6 s,speed!=0 ", "请至少选择一种颜色灯闪烁 " }, Dialogs.Seen);
             Assert.DoesNotContain("set report", main.Log);
+
+            // The emptied boxes stand at 0, and releasing a knob sends them as 0.
+            Sent(() => Ui.Call(main.Get<Button>("lightGreen_button"), "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)));
+            Assert.Equal("2 7 1 0 0 0 170 ", GetReport("2", "7"));
         }
     }
 }
