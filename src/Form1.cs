@@ -847,9 +847,9 @@ namespace WindowsFormsApplication1
                 }
 
                 // The BIN file just written is read back from disk, so the dump shows exactly what
-                // was saved. Its length goes into readFileDataLength, which the USB reader also
-                // uses.
-                if (!readBinFile_ALTEVIO(g_BinPath, ref g_BinDataBuf, ref readFileDataLength))
+                // was saved. Its length goes into g_realBinDataLength, not readFileDataLength,
+                // which the USB reader uses.
+                if (!readBinFile_ALTEVIO(g_BinPath, ref g_BinDataBuf, ref g_realBinDataLength))
                 {
                     MessageBox.Show("readBinFile Fail!");
                     return;
@@ -1063,7 +1063,7 @@ namespace WindowsFormsApplication1
                     g_BinPath = openFileDialog.FileName;
                     tbBinPath.Text = g_BinPath;
 
-                    if (!readBinFile_ALTEVIO(g_BinPath, ref g_BinDataBuf, ref readFileDataLength))
+                    if (!readBinFile_ALTEVIO(g_BinPath, ref g_BinDataBuf, ref g_realBinDataLength))
                     {
                         MessageBox.Show("readBinFile Fail!");
                         return;
@@ -1394,10 +1394,10 @@ namespace WindowsFormsApplication1
 
                 for (int i = 0; i < encodedBytes.Length; i++)
                 {
-                        // Convert.ToString(b,16) does not pad, so 0x0A becomes "A", not "0A". "A"
-                        // gives "41," in comma mode, and multi-byte UTF-8 characters give one
-                        // entry per byte.
-                        result += Convert.ToString(encodedBytes[i], 16).ToUpper() + SpaceMark;
+                        // Each byte takes two digits, so 0x0A becomes "0A" and the hex->string
+                        // page can read it back. "A" gives "41," in comma mode, and multi-byte
+                        // UTF-8 characters give one entry per byte.
+                        result += encodedBytes[i].ToString("X2") + SpaceMark;
                 }
                 
                 return result;
@@ -1675,6 +1675,8 @@ namespace WindowsFormsApplication1
                     if (hexSend_uart_checkBox.Checked)
                     {
                         byte[] buffer = HexStringToByteArray_UART_ALTEVIO(BufferString, 0);
+                        // A failed parse has already shown its message and returns null.
+                        if (buffer == null) return false;
                         altevio.uart.Write(buffer, 0, buffer.Length);
                         // In hex mode the counter adds the number of bytes sent. In text mode it
                         // adds the string length, which equals bytes only for single-byte
@@ -1871,8 +1873,9 @@ namespace WindowsFormsApplication1
 
                 autoSend_uart_thread_isRunning = true;
                 // The loop checks the flag only between delays. After the box is unchecked, one
-                // more send can still happen after the current delay.
-                while (autoSend_uart_start_flag)
+                // more send can still happen after the current delay. A thread that is no longer
+                // DelayThread, because the box was checked again, ends there too.
+                while (autoSend_uart_start_flag && DelayThread == System.Threading.Thread.CurrentThread)
                 {
                     // The interval text is read again on every pass, so a new interval takes
                     // effect from the next send without restarting auto-send. A non-numeric value

@@ -164,10 +164,9 @@ namespace WindowsFormsApplication1
                         if (hex_cbox[i].Checked)
                         {
                             byte[] sendData_temp = HexStringToByteArray_altevio(send_tbox[i].Text, 0);
-                            // A null from a failed parse reaches the byte[] overload, where
-                            // data.Length throws. That overload catches it, stops auto-send and
-                            // shows a second message.
-                            if (!uart_sendPacket_altevio(sendData_temp))
+                            // A failed parse returns null after it has stopped auto-send and
+                            // shown its message, so nothing is sent.
+                            if (sendData_temp == null || !uart_sendPacket_altevio(sendData_temp))
                             {
                                 StopAutoSend_altevio();
                                 return;
@@ -206,8 +205,8 @@ namespace WindowsFormsApplication1
                     }
                     // Each new run of auto-send starts from row 0.
                     auto_send_count = 0;
-                    // Non-numeric text makes int.Parse throw. The catch then shows a message but
-                    // does not start the timer.
+                    // Non-numeric text makes int.Parse throw, and 0 makes Interval throw. The catch
+                    // then stops auto-send and shows a message.
                     autoSend_uart_timer.Interval = int.Parse(autoSendInterval_uart_textBox.Text);
                     autoSend_uart_timer.Enabled = true;
                     autoSend_uart_timer.Start();
@@ -219,6 +218,7 @@ namespace WindowsFormsApplication1
             }
             catch (Exception Err)
             {
+                StopAutoSend_altevio();
                 debug_output(Err.Message, "autoSend_uart_checkBox_CheckedChanged");
             }
         }
@@ -233,18 +233,19 @@ namespace WindowsFormsApplication1
                 {
                     if (enable_cbox[i].Checked == true)
                     {
+                        for (byte j = 0; j < muti_count; j++)
+                        {
+                            // Only the row being sent keeps its text box disabled, which marks it
+                            // as the current row. It is marked before the send, so a failed send
+                            // that stops auto-send leaves every box enabled. The wrap-around pass
+                            // leaves the text boxes unchanged.
+                            send_tbox[j].Enabled = true;
+                        }
+                        send_tbox[i].Enabled = false;
                         // The button itself is passed as sender because send_button_Click finds
                         // the row by reference comparison. The event args are never read there, so
                         // null is acceptable.
                         send_button_Click(send_button[i], null);
-                        for (byte j = 0; j < muti_count; j++)
-                        {
-                            // Only the row just sent keeps its text box disabled, which marks it
-                            // as the current row. The wrap-around pass leaves the text boxes
-                            // unchanged.
-                            send_tbox[j].Enabled = true;
-                        }
-                        send_tbox[i].Enabled = false;
                         auto_send_count = (byte)(i + 1);
                         if (auto_send_count >= muti_count)
                         {

@@ -98,9 +98,9 @@ namespace WindowsFormsApplication1.Tests
             using (Main main = new Main())
             {
                 main.SetText("changAsciiSource_textBox", "A\n中");
-                Assert.Equal("41,A,E4,B8,AD,", main.Text("changAsciiResult_richTextBox"));
+                Assert.Equal("41,0A,E4,B8,AD,", main.Text("changAsciiResult_richTextBox"));
                 main.Get<RadioButton>("space_changeToAscii_radioButton").Checked = true;
-                Assert.Equal("41 A E4 B8 AD ", main.Text("changAsciiResult_richTextBox"));
+                Assert.Equal("41 0A E4 B8 AD ", main.Text("changAsciiResult_richTextBox"));
             }
         }
 
