@@ -13,12 +13,12 @@ namespace WindowsFormsApplication1
         private byte auto_send_count = 0;
         
         /// <summary>
-        /// All four arrays are indexed by row, 0..19. Their size must match muti_count.
+        /// All four arrays are indexed by row, 0..muti_count-1.
         /// </summary>
-        private System.Windows.Forms.CheckBox[] enable_cbox = new System.Windows.Forms.CheckBox[20];
-        private System.Windows.Forms.CheckBox[] hex_cbox = new System.Windows.Forms.CheckBox[20];
-        private System.Windows.Forms.TextBox[] send_tbox = new System.Windows.Forms.TextBox[20];
-        private System.Windows.Forms.Button[] send_button = new System.Windows.Forms.Button[20];
+        private System.Windows.Forms.CheckBox[] enable_cbox = new System.Windows.Forms.CheckBox[muti_count];
+        private System.Windows.Forms.CheckBox[] hex_cbox = new System.Windows.Forms.CheckBox[muti_count];
+        private System.Windows.Forms.TextBox[] send_tbox = new System.Windows.Forms.TextBox[muti_count];
+        private System.Windows.Forms.Button[] send_button = new System.Windows.Forms.Button[muti_count];
 
         public Muti_uart()
         {
@@ -53,13 +53,13 @@ namespace WindowsFormsApplication1
                     send_tbox[i] = new System.Windows.Forms.TextBox();
                     send_tbox[i].Location = new System.Drawing.Point(left_temp + 15, 80 + i * 25);
                     send_tbox[i].Size = new System.Drawing.Size(300, 21);
-                    send_tbox[i].Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+                    send_tbox[i].Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
                     Controls.Add(send_tbox[i]);
 
                     send_button[i] = new System.Windows.Forms.Button();
                     send_button[i].Location = new System.Drawing.Point(left_temp + 315, 80 + i * 25);
                     send_button[i].Size = new System.Drawing.Size(30, 21);
-                    send_button[i].Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+                    send_button[i].Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
                     Controls.Add(send_button[i]);
                     send_button[i].Text = (i+1).ToString();
                     send_button[i].Click += new System.EventHandler(send_button_Click);
@@ -67,7 +67,7 @@ namespace WindowsFormsApplication1
                     hex_cbox[i] = new System.Windows.Forms.CheckBox();
                     hex_cbox[i].Location = new System.Drawing.Point(left_temp + 350, 80 + i * 25);
                     hex_cbox[i].Size = new System.Drawing.Size(15, 21);
-                    hex_cbox[i].Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+                    hex_cbox[i].Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
                     Controls.Add(hex_cbox[i]);
 
                 }
@@ -148,8 +148,7 @@ namespace WindowsFormsApplication1
                 // than throwing, so callers must handle a null result.
                 StopAutoSend_altevio();
                 debug_output(Err.Message, "HexStringToByteArray_altevio");
-                byte[] XX = null;
-                return (XX);
+                return (null);
             }
         }
         private void send_button_Click(object sender, EventArgs e)
