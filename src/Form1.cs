@@ -35,14 +35,6 @@ namespace WindowsFormsApplication1
             MessageBox.Show("可能参数设置设置错误或者误操作，在调用如下函数出错:\r\n" + function_name + "\r\n失败原因如下:\r\n" + failReason, "串口调试工具");
         }
 
-    }
-}
-
-
-namespace WindowsFormsApplication1
-{
-    public partial class Form1 : Form
-    {
         private const int MAX_REPORT_DATA_NUM = 2048;
 
         //dynamic creat textbox.
@@ -75,7 +67,7 @@ namespace WindowsFormsApplication1
         private int g_realBinDataLength;
 
         //light control
-        private int temp;
+        private int mouse_down_x;
         private int start_position;
         private int red_value;
         private int green_value;
@@ -1115,7 +1107,7 @@ namespace WindowsFormsApplication1
             if (e.Button == MouseButtons.Left)
             {
                 //获取坐标
-                temp = e.X;
+                mouse_down_x = e.X;
                 mouse_down_flag = true;
                 
             }
@@ -1126,12 +1118,12 @@ namespace WindowsFormsApplication1
             if (e.Button == MouseButtons.Left)
             {
                 //移动鼠标的同时移动按钮 
-                int CurrentPoint = e.X - temp + ((Control)sender).Left;
+                int CurrentPoint = e.X - mouse_down_x + ((Control)sender).Left;
                 // The knob is kept between start_position and start_position+255, so its pixel
                 // offset is the colour value 0 to 255. A drag that would reach offset 300 stops at
                 // 255.
-                if (CurrentPoint < (start_position + 0))
-                    CurrentPoint = (start_position + 0);
+                if (CurrentPoint < start_position)
+                    CurrentPoint = start_position;
                 else if (CurrentPoint > (start_position + 255))
                     CurrentPoint = (start_position + 255);
                 ((Control)sender).Left = CurrentPoint;
@@ -1192,7 +1184,7 @@ namespace WindowsFormsApplication1
             if (e.Button == MouseButtons.Left)
             {
                 //获取坐标
-                temp = e.X;
+                mouse_down_x = e.X;
                 mouse_down_flag = true;
             }
         }
@@ -1202,9 +1194,9 @@ namespace WindowsFormsApplication1
             if (e.Button == MouseButtons.Left)
             {
                 //移动鼠标的同时移动按钮 
-                int CurrentPoint = e.X - temp + ((Control)sender).Left;
-                if (CurrentPoint < (start_position + 0))
-                    CurrentPoint = (start_position + 0);
+                int CurrentPoint = e.X - mouse_down_x + ((Control)sender).Left;
+                if (CurrentPoint < start_position)
+                    CurrentPoint = start_position;
                 else if (CurrentPoint > (start_position + 255))
                     CurrentPoint = (start_position + 255);
                 ((Control)sender).Left = CurrentPoint;
@@ -1261,7 +1253,7 @@ namespace WindowsFormsApplication1
             if (e.Button == MouseButtons.Left)
             {
                 //获取坐标
-                temp = e.X;
+                mouse_down_x = e.X;
                 mouse_down_flag = true;
             }
         }
@@ -1271,9 +1263,9 @@ namespace WindowsFormsApplication1
             if (e.Button == MouseButtons.Left)
             {
                 //移动鼠标的同时移动按钮 
-                int CurrentPoint = e.X - temp + ((Control)sender).Left;
-                if (CurrentPoint < (start_position + 0))
-                    CurrentPoint = (start_position + 0);
+                int CurrentPoint = e.X - mouse_down_x + ((Control)sender).Left;
+                if (CurrentPoint < start_position)
+                    CurrentPoint = start_position;
                 else if (CurrentPoint > (start_position + 255))
                     CurrentPoint = (start_position + 255);
                 ((Control)sender).Left = CurrentPoint;
@@ -1457,7 +1449,7 @@ namespace WindowsFormsApplication1
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 MessageBox.Show("HexString is wrong");
                 return null;
             }
@@ -1468,8 +1460,7 @@ namespace WindowsFormsApplication1
         public string get_string_from_utf8_math(byte[] encodedBytes)
         {
             UTF8Encoding utf8 = new UTF8Encoding();
-            string getString = utf8.GetString(encodedBytes);
-            return getString;
+            return utf8.GetString(encodedBytes);
         }
 
         private void change_changeToString_button_Click(object sender, EventArgs e)
@@ -1521,11 +1512,11 @@ namespace WindowsFormsApplication1
             // The millisecond count is turned into performance-counter ticks. At a frequency of
             // 10,000,000 Hz, 50 ms is 50*10,000,000/1000 = 500,000 ticks. The multiply comes
             // before the divide so that short delays are not truncated to zero.
-            Int64 tempTime = delay_MS * F / 1000;
+            Int64 delayTicks = delay_MS * F / 1000;
             QueryPerformanceCounter(ref time_start);
             // This is a busy-wait that spins the calling thread without sleeping. It is only
             // called from the auto-send background thread, so the UI thread is not blocked.
-            while (count < tempTime)
+            while (count < delayTicks)
             {
                 QueryPerformanceCounter(ref time);
                 count = time - time_start;
@@ -1540,9 +1531,9 @@ namespace WindowsFormsApplication1
                 // allowed. The caller then passes 0 as the separator count: "41 42  43" becomes
                 // "414243" and gives 3 bytes.
                 s = s.Replace(" ", "");
-                // With an odd digit count after the spaces are removed, the last lone digit is
-                // dropped: "41424" gives (5+1)/2 = 3? No — the last Substring would need 2 chars
-                // from index 4 and throw, which sends control to the catch that stops auto-send.
+                // With an odd digit count after the spaces are removed, "41424" gives (5+1)/2 = 3
+                // bytes, and the last Substring needs 2 characters from index 4 where only 1 is
+                // left. It throws, and the catch stops auto-send.
                 byte[] buff = new byte[(s.Length + 1) / (2 + kongGeNumber)];
                 for (int i = 0; i < buff.Length; i++)
                 {
