@@ -91,7 +91,7 @@ namespace WindowsFormsApplication1
             this.button_SetReport = new System.Windows.Forms.Button();
             this.tabPage_ReadFile = new System.Windows.Forms.TabPage();
             this.UsbExampleReadFileEnable_button = new System.Windows.Forms.Button();
-            this.UsbExampleReadFile_tabPage = new System.Windows.Forms.RichTextBox();
+            this.UsbExampleReadFile_richTextBox = new System.Windows.Forms.RichTextBox();
             this.UsbLightControl_TabPage = new System.Windows.Forms.TabPage();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
             this.label13 = new System.Windows.Forms.Label();
@@ -661,7 +661,7 @@ namespace WindowsFormsApplication1
             // 
             this.tabPage_ReadFile.BackColor = System.Drawing.SystemColors.Control;
             this.tabPage_ReadFile.Controls.Add(this.UsbExampleReadFileEnable_button);
-            this.tabPage_ReadFile.Controls.Add(this.UsbExampleReadFile_tabPage);
+            this.tabPage_ReadFile.Controls.Add(this.UsbExampleReadFile_richTextBox);
             resources.ApplyResources(this.tabPage_ReadFile, "tabPage_ReadFile");
             this.tabPage_ReadFile.Name = "tabPage_ReadFile";
             // 
@@ -672,10 +672,10 @@ namespace WindowsFormsApplication1
             this.UsbExampleReadFileEnable_button.UseVisualStyleBackColor = true;
             this.UsbExampleReadFileEnable_button.Click += new System.EventHandler(this.UsbExampleReadFileEnable_button_Click);
             // 
-            // UsbExampleReadFile_tabPage
+            // UsbExampleReadFile_richTextBox
             // 
-            resources.ApplyResources(this.UsbExampleReadFile_tabPage, "UsbExampleReadFile_tabPage");
-            this.UsbExampleReadFile_tabPage.Name = "UsbExampleReadFile_tabPage";
+            resources.ApplyResources(this.UsbExampleReadFile_richTextBox, "UsbExampleReadFile_richTextBox");
+            this.UsbExampleReadFile_richTextBox.Name = "UsbExampleReadFile_richTextBox";
             // 
             // UsbLightControl_TabPage
             // 
@@ -1328,7 +1328,7 @@ namespace WindowsFormsApplication1
         private System.Windows.Forms.Button button_SetReport;
         private System.Windows.Forms.TabPage tabPage_ReadFile;
         private System.Windows.Forms.Button UsbExampleReadFileEnable_button;
-        private System.Windows.Forms.RichTextBox UsbExampleReadFile_tabPage;
+        private System.Windows.Forms.RichTextBox UsbExampleReadFile_richTextBox;
         private System.Windows.Forms.TabPage UsbLightControl_TabPage;
         private System.Windows.Forms.GroupBox groupBox5;
         private System.Windows.Forms.Label label13;

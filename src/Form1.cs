@@ -789,14 +789,14 @@ namespace WindowsFormsApplication1
 
         private void Read_File_Data_Process_ALTEVIO()
         {
-            UsbExampleReadFile_tabPage.Invoke(new EventHandler(delegate
+            UsbExampleReadFile_richTextBox.Invoke(new EventHandler(delegate
             {
 
                 for (int i = 0; i < readFileDataLength; i++)
                 {
-                    UsbExampleReadFile_tabPage.AppendText(readFileDataBuf[i].ToString() + " "); //将数据转化为10进制
+                    UsbExampleReadFile_richTextBox.AppendText(readFileDataBuf[i].ToString() + " "); //将数据转化为10进制
                 }
-                UsbExampleReadFile_tabPage.AppendText("\n");
+                UsbExampleReadFile_richTextBox.AppendText("\n");
             }));
         }
 

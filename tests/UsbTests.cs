@@ -181,7 +181,7 @@ namespace WindowsFormsApplication1.Tests
             Find();
             TextBox[] boxes = ReportBoxes();
             Button enable = main.Get<Button>("UsbExampleReadFileEnable_button");
-            RichTextBox lines = main.Get<RichTextBox>("UsbExampleReadFile_tabPage");
+            RichTextBox lines = main.Get<RichTextBox>("UsbExampleReadFile_richTextBox");
             Ui.Click(enable);
             Assert.Equal("Disable", enable.Text);
             boxes[0].Text = "7";
