@@ -5,6 +5,9 @@
  *
  * - Serial: Mono's SerialPort.Open sets the modem lines with TIOCMGET/TIOCMBIS/TIOCMBIC, which a
  *   pty refuses with ENOTTY; those calls are answered with success so the socat pty can open.
+ *   A pty also keeps no parity and always 8 data bits, so glibc's tcsetattr fails with EINVAL
+ *   when asked for others; the settings are then taken as the pty keeps them (bytes pass as they
+ *   are), so the port opens with every parity and data-bits choice.
  * - kernel32: QueryPerformanceFrequency/QueryPerformanceCounter on the monotonic clock, and the
  *   file, wait and error calls MyUsbAPI makes.
  * - hid.dll/setupapi.dll and the device: one HID device is plugged in while the file named by
@@ -24,10 +27,11 @@
 #include <stdlib.h>
 #include <string.h>
 #include <sys/ioctl.h>
+#include <termios.h>
 #include <time.h>
 #include <unistd.h>
 
-/* ---- serial: modem-line ioctls on a pty ---- */
+/* ---- serial: modem-line ioctls and line settings on a pty ---- */
 
 int ioctl(int fd, unsigned long request, ...)
 {
@@ -47,6 +51,23 @@ int ioctl(int fd, unsigned long request, ...)
         if (request == TIOCMGET)
             *(int *)arg = 0;
         return 0;
+    }
+    return rc;
+}
+
+int tcsetattr(int fd, int actions, const struct termios *settings)
+{
+    static int (*real_tcsetattr)(int, int, const struct termios *);
+    struct termios as_pty;
+    int rc;
+
+    if (!real_tcsetattr)
+        real_tcsetattr = (int (*)(int, int, const struct termios *))dlsym(RTLD_NEXT, "tcsetattr");
+    rc = real_tcsetattr(fd, actions, settings);
+    if (rc == -1 && errno == EINVAL) {
+        as_pty = *settings;
+        as_pty.c_cflag = (as_pty.c_cflag & ~(CSIZE | PARENB)) | CS8 | CREAD;
+        rc = real_tcsetattr(fd, actions, &as_pty);
     }
     return rc;
 }
