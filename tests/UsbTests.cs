@@ -3,6 +3,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -153,6 +154,9 @@ namespace WindowsFormsApplication1.Tests
             main.SetText("textBox_GetReportDataLen", "4");
             main.Click("button_GetReport");
             Assert.True(Dialogs.Wait("Get Report Fail ErrorNumber=31 "));
+            // As a user closes the box before clicking again: the next click aborts the thread,
+            // which under Mono can stop it inside the box's X11 calls and hang the display.
+            Assert.True(Ui.Pump(() => !Ui.Get<Thread>(main.Form, "getReportThread").IsAlive));
 
             File.Delete(DeviceFile);
             main.Click("button_GetReport");
