@@ -477,7 +477,7 @@ namespace WindowsFormsApplication1
                 }
 
             }
-            catch (Exception ex)
+            catch (Exception ex) when (!(ex is ThreadAbortException))
             {
                 MessageBox.Show(ex.Message);
             }
@@ -578,7 +578,7 @@ namespace WindowsFormsApplication1
                 }
 
             }
-            catch (Exception ex)
+            catch (Exception ex) when (!(ex is ThreadAbortException))
             {
                 MessageBox.Show(ex.Message);
             }
@@ -780,7 +780,7 @@ namespace WindowsFormsApplication1
                 } 
 
             }
-            catch (Exception ex)
+            catch (Exception ex) when (!(ex is ThreadAbortException))
             {
                 MessageBox.Show(ex.Message);
             }

@@ -201,6 +201,7 @@ namespace WindowsFormsApplication1.Tests
             Sent(() => main.Click("button_SetReport"));
             Ui.Pump(() => false, 500);
             Assert.Equal(shown, lines.Text);
+            Assert.Empty(Dialogs.Seen);
         }
 
         [Fact]
